@@ -25,7 +25,7 @@ namespace IXRANEX {
 
 			public event Action<Color> EventColorChanged;
 
-			private void SetColor(Color color) {
+			public void SetColor(Color color) {
 				Color = color;
 				EventColorChanged?.Invoke(Color);
 			}

@@ -46,5 +46,14 @@ namespace IXRANEX {
 			Assert.False(library.TryGetColor("Secondary", out _));
 		}
 
+		[Fact]
+		public void SetColorStoresAndRaisesTheColor() {
+			var color = new VMColorLibrary.VMColor();
+			Color? heard = null;
+			color.EventColorChanged += c => heard = c;
+			color.SetColor(Blue);
+			Assert.Equal(Blue, heard);
+			Assert.Equal(Blue, color.Color);
+		}
 	}
 }
