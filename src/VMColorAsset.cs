@@ -2,7 +2,6 @@ using System.Linq;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Serialization;
-using IXRANEX;
 
 namespace IXRANEX {
 	/// <summary>
